@@ -1,0 +1,8 @@
+namespace ConfigTool107 {
+    
+    /// <summary>
+    /// The main form.
+    /// </summary>
+    public class frmMain : System.Windows.Forms.Form {
+    }
+}
